@@ -1,0 +1,225 @@
+using System;
+using System.Windows.Forms;
+#pragma warning restore IDE1006 // Benennungsstile
+// ReSharper disable InconsistentNaming
+
+namespace b {
+    public partial class MyForm : Form {
+        public MyForm()
+        {
+            // Creates every control. Until it has run, the fields are null and DatenVonFormFelder
+            // would throw NullReferenceException.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Moves one setting between a control and the caller, chosen by FeldNr. Callers address
+        /// settings by these numbers, so renumbering a case changes which control they reach.
+        /// LesenOderSchreiben 0 reads into x or *Zahl; any other value writes from them. A FeldNr
+        /// above 36 does nothing. Call it on the thread that created the form, as Windows Forms
+        /// requires for control access.
+        /// </summary>
+        public unsafe void DatenVonFormFelder(byte FeldNr, byte LesenOderSchreiben, uint* Zahl, ref string x)
+        {
+            switch (FeldNr)
+            {
+                // Cases 0 to 12 exchange raw text through x and never dereference Zahl, so Zahl
+                // may be null for them. The text is passed unparsed, so an empty or non-numeric
+                // entry reaches the caller unchanged.
+                case 00:
+                    if (LesenOderSchreiben == 0) { x = MinimumPixelE.Text; }
+                    else { MinimumPixelE.Text = x; }
+                    break;
+
+                case 01:
+                    if (LesenOderSchreiben == 0) { x = SauberMinT.Text; }
+                    else { SauberMinT.Text = x; }
+                    break;
+
+                case 02:
+                    if (LesenOderSchreiben == 0) { x = SauberMinTVor.Text; }
+                    else { SauberMinTVor.Text = x; }
+                    break;
+
+                case 03:
+                    if (LesenOderSchreiben == 0) { x = MinimumPixelAbstandE.Text; }
+                    else { MinimumPixelAbstandE.Text = x; }
+                    break;
+
+                case 04:
+                    if (LesenOderSchreiben == 0) { x = AnzahlT.Text; }
+                    else { AnzahlT.Text = x; }
+                    break;
+
+                case 05:
+                    if (LesenOderSchreiben == 0) { x = Breite.Text; }
+                    else { Breite.Text = x; }
+                    break;
+
+                case 06:
+                    if (LesenOderSchreiben == 0) { x = Hoehe.Text; }
+                    else { Hoehe.Text = x; }
+                    break;
+
+                case 07:
+                    if (LesenOderSchreiben == 0) { x = WeissePixelUebernehmenT.Text; }
+                    else { WeissePixelUebernehmenT.Text = x; }
+                    break;
+                case 08:
+                    if (LesenOderSchreiben == 0) { x = MinimumWeissT.Text; }
+                    else { MinimumWeissT.Text = x; }
+                    break;
+                case 09:
+                    if (LesenOderSchreiben == 0) { x = BrKorrekturT.Text; }
+                    else { BrKorrekturT.Text = x; }
+                    break;
+                case 10:
+                    if (LesenOderSchreiben == 0) { x = HoKorrekturT.Text; }
+                    else { HoKorrekturT.Text = x; }
+                    break;
+                case 11:
+                    if (LesenOderSchreiben == 0) { x = LoopAnzahlE.Text; }
+                    else { LoopAnzahlE.Text = x; }
+                    break;
+
+                case 12:
+                    if (LesenOderSchreiben == 0) { x = DotProInch.Text; }
+                    else { DotProInch.Text = x; }
+                    break;
+
+                // Cases 13 to 36 use only *Zahl, which must point to writable memory, and leave x
+                // untouched. Check boxes read as exactly 1 or 0, and on write any nonzero value
+                // checks the box, so 2 restores as checked.
+                case 13:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Spiegeln.Checked ? (uint)1 : (uint)0); }
+                    else { Spiegeln.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 14:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (NurBMPFile.Checked ? (uint)1 : (uint)0); }
+                    else { NurBMPFile.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+                case 15:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Genausetzen.Checked ? (uint)1 : (uint)0); }
+                    else { Genausetzen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+                case 16:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (WeissLoeschen.Checked ? (uint)1 : (uint)0); }
+                    else { WeissLoeschen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+                case 17:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Genausetzen.Checked ? (uint)1 : (uint)0); }
+                    else { Genausetzen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+                case 18:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (HorizontalAus.Checked ? (uint)1 : (uint)0); }
+                    else { HorizontalAus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+                case 19:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (VertikalAus.Checked ? (uint)1 : (uint)0); }
+                    else { VertikalAus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 20:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Y_Plus.Checked ? (uint)1 : (uint)0); }
+                    else { Y_Plus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 21:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Y_Minus.Checked ? (uint)1 : (uint)0); }
+                    else { Y_Minus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 22:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (X_Plus.Checked ? (uint)1 : (uint)0); }
+                    else { X_Plus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 23:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (X_Minus.Checked ? (uint)1 : (uint)0); }
+                    else { X_Minus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 24:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten1.Checked ? (uint)1 : (uint)0); }
+                    else { Glaetten1.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 25:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten2.Checked ? (uint)1 : (uint)0); }
+                    else { Glaetten2.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 26:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten3.Checked ? (uint)1 : (uint)0); }
+                    else { Glaetten3.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 27:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten4.Checked ? (uint)1 : (uint)0); }
+                    else { Glaetten4.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+                case 28:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (KreisZu.Checked ? (uint)1 : (uint)0); }
+                    else { KreisZu.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 29:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (SpitzenTrennen.Checked ? (uint)1 : (uint)0); }
+                    else { SpitzenTrennen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 30:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (NurModulo8Pixel.Checked ? (uint)1 : (uint)0); }
+                    else { NurModulo8Pixel.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 31:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Dreh90Grad.Checked ? (uint)1 : (uint)0); }
+                    else { Dreh90Grad.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    break;
+
+                case 32:
+                    // Reading with nothing selected turns SelectedIndex -1 into 4294967295.
+                    // Writing that value back casts it to -1, which clears the selection. Writing
+                    // an index beyond the item count throws ArgumentOutOfRangeException, and the
+                    // same holds for cases 33 to 36. Items: 0 = "MM", 1 = "INCH".
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (uint)MM_INCH.SelectedIndex; }
+                    else { MM_INCH.SelectedIndex = (int)(*Zahl); }
+                    break;
+
+                case 33:
+                    // 0 = "Nicht runden", 1 = "Runden"; case 34 uses the same two items.
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (uint)RundungsModusHorizont.SelectedIndex; }
+                    else { RundungsModusHorizont.SelectedIndex = (int)(*Zahl); }
+                    break;
+
+                case 34:
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (uint)RundungsModusVertikal.SelectedIndex; }
+                    else { RundungsModusVertikal.SelectedIndex = (int)(*Zahl); }
+                    break;
+
+                case 35:
+                    // 0 = "Vertikal", 1 = "Horizontal", 2 = "H-V".
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (uint)PixelSetMode.SelectedIndex; }
+                    else { PixelSetMode.SelectedIndex = (int)(*Zahl); }
+                    break;
+                case 36:
+                    // 0 = "Alle Pixel", 1 = "Nur einen Pixel".
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (uint)AllePixelGlaetten.SelectedIndex; }
+                    else { AllePixelGlaetten.SelectedIndex = (int)(*Zahl); }
+                    break;
+            }
+        }
+
+        private void Breite_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void X_Dot_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
