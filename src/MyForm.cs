@@ -212,6 +212,45 @@ namespace b {
             }
         }
 
+        private void MyForm_Load(object sender, EventArgs e)
+        {
+            // Starts with the last saved settings, if any.
+            LoadParameter_Click(sender, e);
+        }
+
+        /// <summary>
+        /// DatenSave: writes every setting to Parameter.txt in the working directory, one line
+        /// per FeldNr: the raw text for 0 to 12, the number in decimal for 13 to 36.
+        /// </summary>
+        private unsafe void SaveParameter_Click(object sender, EventArgs e)
+        {
+            string[] Zeilen = new string[37];
+            for (byte FeldNr = 0; FeldNr <= 36; FeldNr++)
+            {
+                uint Zahl = 0;
+                string x = "";
+                DatenVonFormFelder(FeldNr, 0, &Zahl, ref x);
+                Zeilen[FeldNr] = (FeldNr <= 12 ? x : Zahl.ToString());
+            }
+            System.IO.File.WriteAllLines("Parameter.txt", Zeilen);
+        }
+
+        /// <summary>
+        /// DatenLoad: writes each line of Parameter.txt back to its setting. Without the file
+        /// the form stays as it is.
+        /// </summary>
+        private unsafe void LoadParameter_Click(object sender, EventArgs e)
+        {
+            if (!System.IO.File.Exists("Parameter.txt")) { return; }
+            string[] Zeilen = System.IO.File.ReadAllLines("Parameter.txt");
+            for (byte FeldNr = 0; FeldNr <= 36; FeldNr++)
+            {
+                string x = Zeilen[FeldNr];
+                uint Zahl = (FeldNr <= 12 ? 0 : uint.Parse(x));
+                DatenVonFormFelder(FeldNr, 1, &Zahl, ref x);
+            }
+        }
+
         private void Breite_TextChanged(object sender, EventArgs e)
         {
 
