@@ -108,8 +108,8 @@ namespace b {
                     else { WeissLoeschen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
                     break;
                 case 17:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Genausetzen.Checked ? (uint)1 : (uint)0); }
-                    else { Genausetzen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Invers.Checked ? (uint)1 : (uint)0); }
+                    else { Invers.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
                     break;
                 case 18:
                     if (LesenOderSchreiben == 0) { (*Zahl) = (HorizontalAus.Checked ? (uint)1 : (uint)0); }

@@ -123,6 +123,10 @@ namespace b {
             Schreiben(19, "2");
             Assert.True(Form.VertikalAus.Checked);
             Assert.Equal("1", Lesen(19));
+            Schreiben(15, "0");
+            Schreiben(17, "1");
+            Assert.True(Form.Invers.Checked);
+            Assert.Equal("0", Lesen(15));
 
             uint Zahl = 5;
             string x = "unveraendert";
