@@ -91,92 +91,92 @@ namespace b {
                 // untouched. Check boxes read as exactly 1 or 0, and on write any nonzero value
                 // checks the box, so 2 restores as checked.
                 case 13:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Spiegeln.Checked ? (uint)1 : (uint)0); }
-                    else { Spiegeln.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Spiegeln.Checked ? 1u : 0u); }
+                    else { Spiegeln.Checked = (*Zahl) != 0; }
                     break;
 
                 case 14:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (NurBMPFile.Checked ? (uint)1 : (uint)0); }
-                    else { NurBMPFile.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (NurBMPFile.Checked ? 1u : 0u); }
+                    else { NurBMPFile.Checked = (*Zahl) != 0; }
                     break;
                 case 15:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Genausetzen.Checked ? (uint)1 : (uint)0); }
-                    else { Genausetzen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Genausetzen.Checked ? 1u : 0u); }
+                    else { Genausetzen.Checked = (*Zahl) != 0; }
                     break;
                 case 16:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (WeissLoeschen.Checked ? (uint)1 : (uint)0); }
-                    else { WeissLoeschen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (WeissLoeschen.Checked ? 1u : 0u); }
+                    else { WeissLoeschen.Checked = (*Zahl) != 0; }
                     break;
                 case 17:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Invers.Checked ? (uint)1 : (uint)0); }
-                    else { Invers.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Invers.Checked ? 1u : 0u); }
+                    else { Invers.Checked = (*Zahl) != 0; }
                     break;
                 case 18:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (HorizontalAus.Checked ? (uint)1 : (uint)0); }
-                    else { HorizontalAus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (HorizontalAus.Checked ? 1u : 0u); }
+                    else { HorizontalAus.Checked = (*Zahl) != 0; }
                     break;
                 case 19:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (VertikalAus.Checked ? (uint)1 : (uint)0); }
-                    else { VertikalAus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (VertikalAus.Checked ? 1u : 0u); }
+                    else { VertikalAus.Checked = (*Zahl) != 0; }
                     break;
 
                 case 20:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Y_Plus.Checked ? (uint)1 : (uint)0); }
-                    else { Y_Plus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Y_Plus.Checked ? 1u : 0u); }
+                    else { Y_Plus.Checked = (*Zahl) != 0; }
                     break;
 
                 case 21:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Y_Minus.Checked ? (uint)1 : (uint)0); }
-                    else { Y_Minus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Y_Minus.Checked ? 1u : 0u); }
+                    else { Y_Minus.Checked = (*Zahl) != 0; }
                     break;
 
                 case 22:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (X_Plus.Checked ? (uint)1 : (uint)0); }
-                    else { X_Plus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (X_Plus.Checked ? 1u : 0u); }
+                    else { X_Plus.Checked = (*Zahl) != 0; }
                     break;
 
                 case 23:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (X_Minus.Checked ? (uint)1 : (uint)0); }
-                    else { X_Minus.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (X_Minus.Checked ? 1u : 0u); }
+                    else { X_Minus.Checked = (*Zahl) != 0; }
                     break;
 
                 case 24:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten1.Checked ? (uint)1 : (uint)0); }
-                    else { Glaetten1.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten1.Checked ? 1u : 0u); }
+                    else { Glaetten1.Checked = (*Zahl) != 0; }
                     break;
 
                 case 25:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten2.Checked ? (uint)1 : (uint)0); }
-                    else { Glaetten2.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten2.Checked ? 1u : 0u); }
+                    else { Glaetten2.Checked = (*Zahl) != 0; }
                     break;
 
                 case 26:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten3.Checked ? (uint)1 : (uint)0); }
-                    else { Glaetten3.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten3.Checked ? 1u : 0u); }
+                    else { Glaetten3.Checked = (*Zahl) != 0; }
                     break;
 
                 case 27:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten4.Checked ? (uint)1 : (uint)0); }
-                    else { Glaetten4.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Glaetten4.Checked ? 1u : 0u); }
+                    else { Glaetten4.Checked = (*Zahl) != 0; }
                     break;
                 case 28:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (KreisZu.Checked ? (uint)1 : (uint)0); }
-                    else { KreisZu.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (KreisZu.Checked ? 1u : 0u); }
+                    else { KreisZu.Checked = (*Zahl) != 0; }
                     break;
 
                 case 29:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (SpitzenTrennen.Checked ? (uint)1 : (uint)0); }
-                    else { SpitzenTrennen.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (SpitzenTrennen.Checked ? 1u : 0u); }
+                    else { SpitzenTrennen.Checked = (*Zahl) != 0; }
                     break;
 
                 case 30:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (NurModulo8Pixel.Checked ? (uint)1 : (uint)0); }
-                    else { NurModulo8Pixel.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (NurModulo8Pixel.Checked ? 1u : 0u); }
+                    else { NurModulo8Pixel.Checked = (*Zahl) != 0; }
                     break;
 
                 case 31:
-                    if (LesenOderSchreiben == 0) { (*Zahl) = (Dreh90Grad.Checked ? (uint)1 : (uint)0); }
-                    else { Dreh90Grad.Checked = ((*Zahl) != 0 ? (byte)1 : (byte)0) != 0; }
+                    if (LesenOderSchreiben == 0) { (*Zahl) = (Dreh90Grad.Checked ? 1u : 0u); }
+                    else { Dreh90Grad.Checked = (*Zahl) != 0; }
                     break;
 
                 case 32:
